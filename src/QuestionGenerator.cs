@@ -30,6 +30,7 @@ public class QuestionGenerator : MonoBehaviour
             // Set before picking, so a new question is drawn only after something else clears this
             // static flag.
             displayingQuestion = true;
+            visual001.SetActive(false);
             // The integer overload of Random.Range excludes the upper bound, so this yields 1 to
             // 5, one per question below.
             questionNumber = Random.Range(1, 6);

@@ -11,7 +11,7 @@ public class QuestionGenerator : MonoBehaviour
     public GameObject visual001;
 
 
-    void Quesiton(string question, string a, string b, string c, string d, string ans)
+    void Question(string question, string a, string b, string c, string d, string ans)
     {
         QuestionDisplay.newQuestion = question;
         QuestionDisplay.newA = "A. " + a;
@@ -38,23 +38,23 @@ public class QuestionGenerator : MonoBehaviour
             //Questions
             if (questionNumber == 1)
             {
-                Quesiton("League of legends ra mắt năm bao nhiêu ?", "2009", "2008", "2011", "2012", "A");
+                Question("League of legends ra mắt năm bao nhiêu ?", "2009", "2008", "2011", "2012", "A");
             }
             if (questionNumber == 2)
             {
-                Quesiton("Ứng dụng này ra mắt năm bao nhiêu ?", "2024", "2025", "2023", "2005", "A");
+                Question("Ứng dụng này ra mắt năm bao nhiêu ?", "2024", "2025", "2023", "2005", "A");
             }
             if (questionNumber == 3)
             {
-                Quesiton("Ngôn ngữ lập trình C không có kiểu dữ liệu nào ?", "char", "double", "string", "int*", "C");
+                Question("Ngôn ngữ lập trình C không có kiểu dữ liệu nào ?", "char", "double", "string", "int*", "C");
             }
             if (questionNumber == 4)
             {
-                Quesiton("1 + 1 = ?", "11", "1", "3", "2", "D");
+                Question("1 + 1 = ?", "11", "1", "3", "2", "D");
             }
             if (questionNumber == 5)
             {
-                Quesiton("Who is this character ?", "Anna Yamada", "Anya Forger", "Angle Foregin", "Anya Flower", "B");
+                Question("Who is this character ?", "Anna Yamada", "Anya Forger", "Angle Foregin", "Anya Flower", "B");
                 // Only question 5 has a picture.
                 visual001.SetActive(true);
             }
